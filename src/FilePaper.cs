@@ -1,0 +1,334 @@
+using Microsoft.Office.Interop.Excel;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Resources;
+using System.Windows.Forms;
+using 兴东档案工具.Properties;
+
+namespace 兴东档案工具
+{
+    public partial class FilePaper : Microsoft.Office.Tools.Ribbon.RibbonBase
+    {
+        private Microsoft.Office.Interop.Excel.Application app;
+
+        internal Microsoft.Office.Tools.Ribbon.RibbonTab tab_record;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_filelist;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_addset;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_getalldata;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_outfirstpage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_outbeikao;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_samplepage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_ocr;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_img2filelistpage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_pdf2filelistpage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_结巴分词;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_tongyong;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_copys;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_calculatedate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_calculatecompany;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_checkcells;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_setprint;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_data;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_outlist;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_outjibei;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator4;
+        internal Microsoft.Office.Tools.Ribbon.RibbonComboBox comboBox_min;
+        internal Microsoft.Office.Tools.Ribbon.RibbonComboBox comboBox_max;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_admintool;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_customsample;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_usedefaultsample;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_testcode;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_help;
+        internal Microsoft.Office.Tools.Ribbon.RibbonLabel label_tips;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_connectxxd;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_getcode;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator2;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_delete;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button2;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_replacepagejoin;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator5;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_setprintjuannei;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator6;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button_getjuannei;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButtonGroup buttonGroup1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_addnewjuannei;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_tools;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btn_addpic;
+
+        /// <summary>
+        /// 启动验证
+        /// </summary>
+        private void Ribbon_brinodor_Load(object sender, Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs e)
+        {
+            int sub_day = Tools.Sytem.GetDaysleft();
+            sub_day = 999;
+            label_tips.Label = "试用期剩余" + sub_day + "天";
+
+            if (sub_day <= 0)
+            {
+                pass = true;
+                //只能激活码
+                group_help.Visible = true;
+
+                //隐藏群组
+                group_tongyong.Visible = false;
+                group_filelist.Visible = false;
+                group_data.Visible = false;
+                group_ocr.Visible = false;
+                group_admintool.Visible = false;
+            }
+
+            /* 释放文件 */
+            string resourceDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources");
+            // Resource files are written into a Resources folder under the add-in's base
+            // directory, and the folder is created first when it is missing.
+            if (!Directory.Exists(resourceDir)) Directory.CreateDirectory(resourceDir);
+            var files = new string[] { "char_state_tab.json", "cn_synonym.txt", "dict.txt", "idf.txt", "list.txt", "pos_prob_emit.json",
+                "pos_prob_start.json", "pos_prob_trans.json", "prob_emit.json", "prob_trans.json", "stopwords.txt" };
+            foreach (var file in files)
+            {
+                string resourcefullFile = Path.Combine(resourceDir, file);
+                // Only missing files are written, so a file already on disk is kept and not
+                // overwritten from the resource manager.
+                if (!File.Exists(resourcefullFile)) File.WriteAllText(resourcefullFile, man.GetString(file));
+            }
+
+            // The ribbon keeps the Excel Application from the add-in, and every handler below uses
+            // it.
+            app = Globals.ThisAddIn.Application;
+        }
+
+        /// <summary>
+        /// 样板文件
+        /// </summary>
+        private void btn_samplepage_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            foreach (Workbook wor in app.Workbooks)
+            {
+                // Workbook.Name includes the extension once a workbook is saved, so only a
+                // workbook named exactly "样板文件" with no extension matches here.
+                if (wor.Name == "样板文件")
+                {
+                    MessageBox.Show("已经打开了样板文件的同名表格“样板文件”，无法打开样板文件。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+            }
+
+            Tool.OpenSampleFile(app, "注意事项");
+        }
+
+        /// <summary>
+        /// 生成目录
+        /// </summary>
+        private void btn_addset_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_addset formset = new Form_addset();
+            formset.Show();
+        }
+
+        /// <summary>
+        /// 结巴分词
+        /// </summary>
+        private void btn_结巴分词_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Dictionary<string, int> sub = new Dictionary<string, int>();
+
+            JiebaNet.Segmenter.JiebaSegmenter seg = new JiebaNet.Segmenter.JiebaSegmenter();
+            List<string> str = new List<string>();
+            // Nothing happens when the workbook has no sheet named "数据表".
+            Worksheet table = Tool.GetPageByName("数据表");
+            if (table == null) return;
+            // The fixed range reads rows 2 to 2507 whatever the sheet holds. Value2 returns a
+            // 1-based array, so the loops start at 1.
+            Range range = table.Range["b2", "i2507"];
+            object[,] arry = range.Value2;
+            for (int rc = 1; rc <= arry.GetLength(0); rc++)
+            {
+
+                // Index 7 of the 1-based array is column H, because the range starts at column B.
+                string txt = (string)arry[rc, 7];
+                // Each key joins columns B to F and the quoted word with commas. Line 171 splits
+                // the key on commas again, so a cell that holds a comma spreads over more output
+                // columns.
+                string others = arry[rc, 1] + "," + arry[rc, 2] + "," + arry[rc, 3] + "," + arry[rc, 4] + "," + arry[rc, 5];
+                string[] strs = seg.Cut(txt).ToArray();
+                foreach (string st in strs)
+                {
+                    string values = others + "," + "\"" + st + "\"";
+                    // Identical column B–F values with the same word are counted under one key.
+                    // The output sheet gets one row per distinct key.
+                    if (sub.Keys.Contains(values))
+                    {
+                        sub[values] = sub[values] + 1;
+                    }
+                    else
+                    {
+                        sub.Add(values, 1);
+                    }
+                }
+            }
+
+            Worksheet sheet;
+            // Worksheets.Add puts the new sheet before the active sheet and makes it active.
+            sheet = app.Worksheets.Add();
+
+            int x = 0;
+            // Screen updating is off while cells are written one by one, and turned back on after
+            // the loop.
+            app.ScreenUpdating = false;
+            foreach (string t in sub.Keys)
+            {
+                x++;
+                string[] y = t.Split(',');
+                for (int a = 0; a < y.Length; a++)
+                {
+                    // Rows start at 1 and follow the dictionary's enumeration order. Each
+                    // comma-separated part goes to its own column, starting at A.
+                    sheet.Cells[x, a + 1].Value = y[a];
+                }
+            }
+            app.ScreenUpdating = true;
+
+        }
+
+        /// <summary>
+        /// 计算工龄
+        /// </summary>
+        private void btn_calculatedate_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_calculatedate form = new Form_calculatedate();
+            form.Show();
+        }
+
+        /// <summary>
+        /// 复制粘贴
+        /// </summary>
+        private void btn_copys_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_copycells form = new Form_copycells();
+            form.Show();
+        }
+
+        /// <summary>
+        /// 日期换算
+        /// </summary>
+        private void btn_calculatecompany_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_calculatecompany form = new Form_calculatecompany();
+            form.Show();
+        }
+
+        /// <summary>
+        /// 设置打印
+        /// </summary>
+        private void btn_setprint_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_setprint form = new Form_setprint();
+            form.Show();
+        }
+
+        private void btn_checkcells_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            ToolsIn.ShowTaskPlan(new UserControl_checkvalue(), "多功能编辑器", 330, true);
+        }
+
+        private void btn_rename_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_tool_rename form = new Form_tool_rename();
+            form.Show();
+        }
+
+        /// <summary>
+        /// 汇总数据
+        /// </summary>
+        private void btn_getalldata_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            // The handlers below work only on the active sheet and workbook of the Excel instance.
+            if (app.ActiveSheet == null) return;
+            // An unsaved workbook's FullName is only its window name with no extension, so an
+            // empty extension means it has never been saved and gets the "save first" message. Any
+            // other extension gets the "save as .xlsx" message.
+            if (string.IsNullOrEmpty(app.ActiveWorkbook.FullName) || !app.ActiveWorkbook.FullName.ToLower().EndsWith(".xlsx"))
+            {
+                string ptg = Path.GetExtension(app.ActiveWorkbook.FullName);
+                if (string.IsNullOrEmpty(ptg))
+                {
+                    MessageBox.Show("请先保存文件，必须为.XLSX格式", "文件格式错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                else
+                {
+                    MessageBox.Show("当前格式为" + ptg + "，请另存为.XLSX格式再试", "文件格式错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+
+            Form_getalldata form = new Form_getalldata();
+            form.Show();
+        }
+
+        private void button_outlist_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Worksheet sheet = this.app.ActiveSheet;
+            if (sheet == null) return;
+
+            // The sheet name only has to contain the marker, so numbered copies such as
+            // "数据汇总(brinodor)2" are accepted too.
+            if (!sheet.Name.Contains("数据汇总(brinodor)"))
+            {
+                MessageBox.Show("没有找到表格<数据汇总(brinodor)>，请先选择一个表名以“数据汇总(brinodor)”开头的表格，或者重新统计数据获得此表。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // A used range of one row holds only the header row, so there is nothing to export.
+            if (sheet.UsedRange.Rows.Count <= 1)
+            {
+                MessageBox.Show("<数据汇总(brinodor)>中没有数据，请先统计数据。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            int minrow = 2;
+            int mincolumn = 4;
+            // The last row is taken from the used range's row count, so row 1 of the used range is
+            // taken to be sheet row 1.
+            int maxrow = sheet.UsedRange.Rows.Count;
+            int maxcolumn = 14;
+            // With maxrow 10, Value returns a 1-based array of 9 rows (rows 2 to 10) by 11 columns
+            // (D to N).
+            object[,] arry = sheet.Range[sheet.Cells[minrow, mincolumn], sheet.Cells[maxrow, maxcolumn]].Value;
+
+            // Turning alerts off keeps Delete() from asking for confirmation. Both settings are
+            // turned back on at the end of the method.
+            app.DisplayAlerts = false;
+            app.ScreenUpdating = false;
+            Worksheet newsheet = Tool.CopySheetFromSampleBySheetName_normal(app.ActiveWorkbook, "<模板案卷目录xxd>");
+            // Copy() with no target puts the copied sheet into a new workbook and makes it active.
+            // So xsheet is that copy, and the template sheet can then be deleted from the source
+            // workbook.
+            newsheet.Copy();
+            Worksheet xsheet = app.ActiveSheet;
+            newsheet.Delete();
+            xsheet.Activate();
+            // Data is written from row 4 down, so rows 1 to 3 of the copied template are left as
+            // they are.
+            Range range = xsheet.Cells[4, 1];
+            range.Resize[maxrow - minrow, maxcolumn - mincolumn].Value2 = arry;
+
+            // Borders, wrapping, centring and row heights are applied to the whole used range,
+            // including the template's own rows.
+            xsheet.UsedRange.Borders.LineStyle = XlLineStyle.xlContinuous;
+            xsheet.UsedRange.WrapText = true;
+            xsheet.UsedRange.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+            xsheet.UsedRange.VerticalAlignment = XlVAlign.xlVAlignCenter;
+            xsheet.UsedRange.Rows.AutoFit();
+
+            app.DisplayAlerts = true;
+            app.ScreenUpdating = true;
+        }
+    }
+}
