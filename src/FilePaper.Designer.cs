@@ -2,6 +2,12 @@ namespace 兴东档案工具
 {
     public partial class FilePaper : Microsoft.Office.Tools.Ribbon.RibbonBase
     {
+        public FilePaper()
+            : base(Globals.Factory.GetRibbonFactory())
+        {
+            InitializeComponent();
+        }
+
         private void InitializeComponent()
         {
             tab_record = this.Factory.CreateRibbonTab();

@@ -13,6 +13,8 @@ namespace 兴东档案工具
     public partial class FilePaper : Microsoft.Office.Tools.Ribbon.RibbonBase
     {
         private Microsoft.Office.Interop.Excel.Application app;
+        private bool pass = false;
+        private ResourceManager man = Resources.ResourceManager;
 
         internal Microsoft.Office.Tools.Ribbon.RibbonTab tab_record;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group_filelist;
@@ -234,7 +236,16 @@ namespace 兴东档案工具
 
         private void btn_checkcells_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
-            ToolsIn.ShowTaskPlan(new UserControl_checkvalue(), "多功能编辑器", 330, true);
+            ToolsIn.ShowTaskPlan(new UserControl_filelist(), "多功能编辑器", 330, true);
+        }
+
+        /// <summary>
+        /// 删除添加行列
+        /// </summary>
+        private void button_delete_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Form_delete form = new Form_delete();
+            form.Show();
         }
 
         private void btn_rename_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
@@ -317,7 +328,7 @@ namespace 兴东档案工具
             // Data is written from row 4 down, so rows 1 to 3 of the copied template are left as
             // they are.
             Range range = xsheet.Cells[4, 1];
-            range.Resize[maxrow - minrow, maxcolumn - mincolumn].Value2 = arry;
+            range.Resize[maxrow - minrow + 1, maxcolumn - mincolumn + 1].Value2 = arry;
 
             // Borders, wrapping, centring and row heights are applied to the whole used range,
             // including the template's own rows.

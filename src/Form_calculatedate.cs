@@ -465,7 +465,7 @@ namespace 兴东档案工具
                                         outputvalue = startdata.ToString("yyyy年MM月dd日") + "+" + enddata.ToString("yyyy年MM月dd日");
                                         break;
                                 }
-                                if (enddata == startdata && !checkBox1.Checked)
+                                if (enddata == startdata && checkBox1.Checked)
                                 {
                                     // Both halves have equal length, so (Length - 1) / 2 keeps
                                     // just the first date. For example, "20230101+20230101" has
@@ -536,7 +536,7 @@ namespace 兴东档案工具
                                 break;
                         }
 
-                        if (shijianmin == shijianmax && !checkBox1.Checked)
+                        if (shijianmin == shijianmax && checkBox1.Checked)
                         {
                             outputvalue = outputvalue.Substring(0, (outputvalue.Length - 1) / 2);
                         }

@@ -26,6 +26,7 @@ namespace 兴东档案工具
         private FlowLayoutPanel flowLayoutPanel2;
         private FlowLayoutPanel flowLayoutPanel3;
         private Button btn_datac;
+        private Button btn_datay;
         private Label label3;
         private Label label2;
         private FlowLayoutPanel flowLayoutPanel4;
@@ -48,11 +49,13 @@ namespace 兴东档案工具
             // 默認顯示的
             dataGridView_datac.Visible = false;
             dataGridView_other.Visible = true;
+            dataGridView_datay.Visible = false;
 
             // 设置列表头颜色
             DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
             dataGridViewCellStyle.BackColor = Color.LightGray; //设置列表头单元格背景色
             dataGridViewCellStyle.ForeColor = Color.Black; // 设置列表头字体颜色      
+            dataGridViewCellStyle.Font = this.Font; // Mono的表格不继承样式中为空的字体
             this.dataGridView_datay.DefaultCellStyle = dataGridViewCellStyle;
             this.dataGridView_datay.GridColor = Color.DimGray;
             this.dataGridView_datay.RowHeadersDefaultCellStyle = dataGridViewCellStyle;
@@ -167,7 +170,7 @@ namespace 兴东档案工具
                     int n = dataGridView_datac.Rows.Add(new DataGridViewRow());
                     // The row header shows the 1-based position. Add returns the new row's 0-based
                     // index, so the first row gets 1.
-                    this.dataGridView_datac.Rows[n].HeaderCell.Value = n + 1; //设置首列标题为序号
+                    this.dataGridView_datac.Rows[n].HeaderCell.Value = (n + 1).ToString(); //设置首列标题为序号
                     // Row 2, column 9 is shown as the original code. Row 5, column 9 is shown as
                     // the in-sheet code.
                     this.dataGridView_datac.Rows[n].Cells[0].Value = worksheet.Cells[2, 9].Value2;  // 编号                   
@@ -177,7 +180,7 @@ namespace 兴东档案工具
                 else if (worksheet.Name.ToUpper().Contains("Y"))
                 {
                     int n = dataGridView_datay.Rows.Add(new DataGridViewRow());
-                    this.dataGridView_datay.Rows[n].HeaderCell.Value = n + 1; //设置首列标题为序号
+                    this.dataGridView_datay.Rows[n].HeaderCell.Value = (n + 1).ToString(); //设置首列标题为序号
                     this.dataGridView_datay.Rows[n].Cells[0].Value = worksheet.Cells[2, 9].Value2; // 编号
                     this.dataGridView_datay.Rows[n].Cells[1].Value = worksheet.Name;
                     this.dataGridView_datay.Rows[n].Cells[2].Value = worksheet.Cells[5, 9].Value2; // 题名
@@ -185,7 +188,7 @@ namespace 兴东档案工具
                 else
                 {
                     int n = dataGridView_other.Rows.Add(new DataGridViewRow());
-                    this.dataGridView_other.Rows[n].HeaderCell.Value = n + 1; //设置首列标题为序号
+                    this.dataGridView_other.Rows[n].HeaderCell.Value = (n + 1).ToString(); //设置首列标题为序号
                     this.dataGridView_other.Rows[n].Cells[0].Value = worksheet.Cells[2, 9].Value2;
                     this.dataGridView_other.Rows[n].Cells[1].Value = worksheet.Name;
                     this.dataGridView_other.Rows[n].Cells[2].Value = worksheet.Cells[5, 9].Value2;
@@ -378,6 +381,7 @@ namespace 兴东档案工具
             this.label2 = new Label();
             this.btn_other = new Button();
             this.btn_datac = new Button();
+            this.btn_datay = new Button();
             this.flowLayoutPanel4 = new FlowLayoutPanel();
             this.dataGridView_datac = new DataGridView();
             this.dataGridView_other = new DataGridView();
@@ -479,6 +483,7 @@ namespace 兴东档案工具
             this.flowLayoutPanel3.Controls.Add(this.label2);
             this.flowLayoutPanel3.Controls.Add(this.btn_other);
             this.flowLayoutPanel3.Controls.Add(this.btn_datac);
+            this.flowLayoutPanel3.Controls.Add(this.btn_datay);
             this.flowLayoutPanel3.Location = new Point(3, 38);
             this.flowLayoutPanel3.Name = "flowLayoutPanel3";
             this.flowLayoutPanel3.Size = new Size(220, 29);
@@ -514,6 +519,17 @@ namespace 兴东档案工具
             this.btn_datac.Text = "卷内目录表";
             this.btn_datac.UseVisualStyleBackColor = true;
             this.btn_datac.Click += new EventHandler(this.btn_datac_Click);
+            // 
+            // btn_datay
+            // 
+            this.btn_datay.ForeColor = Color.Black;
+            this.btn_datay.Location = new Point(223, 3);
+            this.btn_datay.Name = "btn_datay";
+            this.btn_datay.Size = new Size(75, 23);
+            this.btn_datay.TabIndex = 2;
+            this.btn_datay.Text = "Y目录表";
+            this.btn_datay.UseVisualStyleBackColor = true;
+            this.btn_datay.Click += new EventHandler(this.btn_datay_Click);
             // 
             // flowLayoutPanel4
             // 
