@@ -341,5 +341,119 @@ namespace 兴东档案工具
             app.DisplayAlerts = true;
             app.ScreenUpdating = true;
         }
+
+        /// <summary>
+        /// 新增卷内目录：复制样板中的卷内目录模板到本文件末尾，命名为下一个没有用过的“卷内目录N”
+        /// </summary>
+        private void btn_addnewjuannei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            if (app.ActiveWorkbook == null) return;
+            int n = 1;
+            while (Tool.GetPageByName("卷内目录" + n) != null) n++;
+            app.ScreenUpdating = false;
+            Worksheet sheet = Tool.CopySheetFromSampleBySheetName_normal(app.ActiveWorkbook, "<模板卷内目录xxd>");
+            sheet.Name = "卷内目录" + n;
+            app.ScreenUpdating = true;
+        }
+
+        /// <summary>
+        /// 使用自定义样板：选择的文件替换正在使用的样板文件
+        /// </summary>
+        private void btn_customsample_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "选择自己的样板文件";
+            dialog.Filter = "Excel文件(*.xlsx)|*.xlsx";
+            if (dialog.ShowDialog() != DialogResult.OK) return;
+            Tool.UseSampleFile(dialog.FileName);
+        }
+
+        /// <summary>
+        /// 使用默认样板：软件自带的样板替换正在使用的样板文件
+        /// </summary>
+        private void btn_usedefaultsample_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Tool.UseSampleFile(Tool.DefaultSampleFile);
+            MessageBox.Show("已使用软件自带的样板文件。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// 导出卷内目录：复制当前带有设置的卷内目录到新文件，公式写死为值，删除设置列
+        /// </summary>
+        private void button_getjuannei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Worksheet sheet = app.ActiveSheet;
+            if (sheet == null) return;
+            if (!Convert.ToString(sheet.Range["A1"].Value).Contains("卷内目录") || string.IsNullOrEmpty(Convert.ToString(sheet.Range["H2"].Value)))
+            {
+                MessageBox.Show("当前表格不是带有设置的卷内目录（A1为“卷内目录”，H2有设置），请先选择一个卷内目录。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            app.ScreenUpdating = false;
+            sheet.Copy();
+            Worksheet xsheet = app.ActiveSheet;
+            xsheet.UsedRange.Copy();
+            xsheet.UsedRange.PasteSpecial(XlPasteType.xlPasteValues);
+            xsheet.Columns["H:J"].Delete();
+            app.ScreenUpdating = true;
+        }
+
+        /// <summary>
+        /// 卷内智能打印：目录行的行高适应文字，设置打印区域和标题行，再添加带边框的空行直到最后一页排满
+        /// </summary>
+        private void button_setprintjuannei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Worksheet sheet = app.ActiveSheet;
+            if (sheet == null) return;
+            int lastrow = 3;
+            while (!string.IsNullOrEmpty(Convert.ToString(sheet.Cells[lastrow + 1, 4].Value))) lastrow++;
+            if (lastrow < 4)
+            {
+                MessageBox.Show("当前表格没有卷内目录数据，请先导出卷内目录。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            app.ScreenUpdating = false;
+            Range rows = sheet.Range[sheet.Cells[4, 1], sheet.Cells[lastrow, 7]];
+            rows.WrapText = true;
+            rows.Rows.AutoFit();
+            sheet.PageSetup.PrintTitleRows = "$1:$3";
+
+            // 每页可打印的高度：纸张高度减去上下页边距和标题行
+            PageSetup setup = sheet.PageSetup;
+            double pageheight = PaperHeight(setup) - setup.TopMargin - setup.BottomMargin - sheet.Range["A1:A3"].Height;
+            double used = 0;
+            for (int i = 4; i <= lastrow; i++)
+            {
+                double height = sheet.Rows[i].RowHeight;
+                if (used + height > pageheight) used = 0;
+                used += height;
+            }
+            int addrows = (int)((pageheight - used) / sheet.StandardHeight);
+            if (addrows > 0)
+            {
+                sheet.Range[sheet.Cells[lastrow + 1, 1], sheet.Cells[lastrow + addrows, 7]].EntireRow.Insert(XlInsertShiftDirection.xlShiftDown);
+                sheet.Range[sheet.Cells[lastrow + 1, 1], sheet.Cells[lastrow + addrows, 7]].RowHeight = sheet.StandardHeight;
+            }
+            sheet.PageSetup.PrintArea = "$A$1:$G$" + (lastrow + addrows);
+            app.ScreenUpdating = true;
+        }
+
+        /// <summary>
+        /// 纸张的高度（磅），横向时为纸张宽度
+        /// </summary>
+        private static double PaperHeight(PageSetup setup)
+        {
+            double width = 210, height = 297;
+            switch (setup.PaperSize)
+            {
+                case XlPaperSize.xlPaperA3: width = 297; height = 420; break;
+                case XlPaperSize.xlPaperA5: width = 148; height = 210; break;
+                case XlPaperSize.xlPaperB5: width = 182; height = 257; break;
+                case XlPaperSize.xlPaperLetter: width = 215.9; height = 279.4; break;
+            }
+            return (setup.Orientation == XlPageOrientation.xlLandscape ? width : height) / 25.4 * 72;
+        }
     }
 }

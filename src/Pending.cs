@@ -3,7 +3,6 @@ using System.Windows.Forms;
 namespace 兴东档案工具
 {
     // Bare declarations until the issues that own these forms and handlers land.
-    public class Form_addset : Form { }
     public class Form_copycells : Form { }
     public class Form_calculatecompany : Form { }
     public class Form_setprint : Form { }
@@ -14,10 +13,6 @@ namespace 兴东档案工具
     {
         private void button2_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_replacepagejoin_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void btn_customsample_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void btn_usedefaultsample_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void button_getjuannei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void button_setprintjuannei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void btn_outfirstpage_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void btn_outbeikao_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void btn_outjibei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
@@ -25,6 +20,5 @@ namespace 兴东档案工具
         private void button_testcode_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_connectxxd_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_getcode_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void btn_addnewjuannei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
     }
 }

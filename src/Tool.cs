@@ -29,18 +29,34 @@ namespace 兴东档案工具
         }
 
         /// <summary>
+        /// 把当前工作簿中的表格名填入list，表名含有<或>的模板表格除外
+        /// </summary>
+        public static void ListSheets(System.Windows.Forms.ListBox list)
+        {
+            foreach (Worksheet sheet in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
+            {
+                if (!sheet.Name.Contains("<") && !sheet.Name.Contains(">")) list.Items.Add(sheet.Name);
+            }
+        }
+
+        /// <summary>
         /// 打开正在使用的样板文件，并激活其中的sheet表
         /// </summary>
         public static Workbook OpenSampleFile(Application app, string sheet)
         {
-            if (!File.Exists(SampleFile))
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(SampleFile));
-                File.Copy(DefaultSampleFile, SampleFile);
-            }
+            if (!File.Exists(SampleFile)) UseSampleFile(DefaultSampleFile);
             Workbook sample = app.Workbooks.Open(SampleFile);
             sample.Sheets[sheet].Activate();
             return sample;
+        }
+
+        /// <summary>
+        /// 让file成为正在使用的样板文件
+        /// </summary>
+        public static void UseSampleFile(string file)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(SampleFile));
+            File.Copy(file, SampleFile, true);
         }
 
         /// <summary>

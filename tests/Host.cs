@@ -24,6 +24,8 @@ namespace 兴东档案工具.Tests
         public readonly Excel.Application App = new Excel.Application();
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
+        /// <summary>What a file dialog is given: one name, or several each in quotes; null cancels it.</summary>
+        public string FileAnswer;
         public AddInHost AddIn;
 
         public Host()
@@ -75,11 +77,20 @@ namespace 兴东档案工具.Tests
                     Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                     box.DialogResult = Answer;
                 }
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                {
+                    List<Control> controls = All(dialog).ToList();
+                    if (FileAnswer != null) controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileAnswer;
+                    controls.OfType<Button>().First(b => b.Text == (FileAnswer == null ? "Cancel" : "Open")).PerformClick();
+                }
             };
             timer.Start();
             try { action(); }
             finally { timer.Dispose(); }
         }
+
+        private static IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         /// <summary>The open form of that type, which the last click showed.</summary>
         public T Form<T>() where T : Form => Application.OpenForms.OfType<T>().Last();

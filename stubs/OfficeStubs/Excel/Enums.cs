@@ -8,4 +8,7 @@ namespace Microsoft.Office.Interop.Excel
     public enum XlDeleteShiftDirection { xlShiftUp = -4162, xlShiftToLeft = -4159 }
     public enum XlInsertShiftDirection { xlShiftDown = -4121, xlShiftToRight = -4161 }
     public enum XlInsertFormatOrigin { xlFormatFromLeftOrAbove = 0, xlFormatFromRightOrBelow = 1 }
+    public enum XlPasteType { xlPasteAll = -4104, xlPasteFormats = -4122, xlPasteValues = -4163, xlPasteColumnWidths = 8 }
+    public enum XlPageOrientation { xlPortrait = 1, xlLandscape = 2 }
+    public enum XlPaperSize { xlPaperLetter = 1, xlPaperA3 = 8, xlPaperA4 = 9, xlPaperA5 = 11, xlPaperB5 = 13 }
 }

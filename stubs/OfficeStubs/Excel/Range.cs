@@ -192,6 +192,54 @@ namespace Microsoft.Office.Interop.Excel
             return true;
         }
 
+        /// <summary>
+        /// With a destination, copies values, formulas and formats there (whole columns or rows
+        /// replace the ones there, widths and heights too); without one, keeps the range for
+        /// PasteSpecial, as Excel's clipboard does.
+        /// </summary>
+        public object Copy(object Destination = null)
+        {
+            if (!(Destination is Range to))
+            {
+                Sheet.Book.App.CutCopyRange = this;
+                return true;
+            }
+            if (WholeColumns)
+                for (int i = 0; i < ColumnSpan; i++)
+                {
+                    to.Sheet.X.Column(to.C1 + i).Clear();
+                    Sheet.X.Column(C1 + i).CopyTo(to.Sheet.X.Column(to.C1 + i));
+                }
+            else if (WholeRows)
+                for (int i = 0; i < RowSpan; i++)
+                {
+                    to.Sheet.X.Row(to.R1 + i).Clear();
+                    Sheet.X.Row(R1 + i).CopyTo(to.Sheet.X.Row(to.R1 + i));
+                }
+            else X.CopyTo(to.Sheet.X.Cell(to.R1, to.C1));
+            return true;
+        }
+
+        /// <summary>Pastes what Copy() kept at this range's first cell: all, values, formats or column widths.</summary>
+        public object PasteSpecial(object Paste = null)
+        {
+            Range from = Sheet.Book.App.CutCopyRange;
+            int type = Paste == null || Paste is System.Reflection.Missing ? (int)XlPasteType.xlPasteAll : Convert.ToInt32(Paste);
+            if (type == (int)XlPasteType.xlPasteAll) return from.Copy(this);
+            XLCellValue[,] values = new XLCellValue[from.RowSpan, from.ColumnSpan];
+            for (int r = 0; r < from.RowSpan; r++)
+                for (int c = 0; c < from.ColumnSpan; c++) values[r, c] = from.Sheet.X.Cell(from.R1 + r, from.C1 + c).Value;
+            for (int r = 0; r < from.RowSpan; r++)
+                for (int c = 0; c < from.ColumnSpan; c++)
+                {
+                    IXLCell source = from.Sheet.X.Cell(from.R1 + r, from.C1 + c), target = Sheet.X.Cell(R1 + r, C1 + c);
+                    if (type == (int)XlPasteType.xlPasteValues) target.Value = values[r, c];
+                    else if (type == (int)XlPasteType.xlPasteFormats) target.Style = source.Style;
+                    else if (r == 0) Sheet.X.Column(C1 + c).Width = from.Sheet.X.Column(from.C1 + c).Width;
+                }
+            return true;
+        }
+
         /// <summary>Whole rows or columns are removed; other cells shift up, or left with xlShiftToLeft.</summary>
         public object Delete(object Shift = null)
         {

@@ -42,6 +42,15 @@ namespace Microsoft.Office.Interop.Excel
             set { for (int r = R1; r <= R2; r++) Sheet.X.Row(r).Height = Convert.ToDouble(value); }
         }
 
+        /// <summary>Position and size in points, from the sheet's row heights and column widths.</summary>
+        public double Top => Enumerable.Range(1, R1 - 1).Sum(r => Sheet.X.Row(r).Height);
+        public double Left => Enumerable.Range(1, C1 - 1).Sum(ColumnPoints);
+        public double Height => Enumerable.Range(R1, RowSpan).Sum(r => Sheet.X.Row(r).Height);
+        public double Width => Enumerable.Range(C1, ColumnSpan).Sum(ColumnPoints);
+
+        /// <summary>A column's width in points: Excel's characters are 7 pixels, plus 5 of padding, at 96 dpi.</summary>
+        private double ColumnPoints(int column) => (Math.Truncate(Sheet.X.Column(column).Width * 7) + 5) * 0.75;
+
         /// <summary>
         /// Rows get the height their text needs: a line for each paragraph, and where the cell
         /// wraps, as many as the text's width over its column's width. Columns fit their text.

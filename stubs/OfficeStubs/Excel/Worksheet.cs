@@ -23,6 +23,10 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public int Index => X.Position;
+        public PageSetup PageSetup => new PageSetup(this);
+
+        /// <summary>The height of a row that holds nothing, in points.</summary>
+        public double StandardHeight => X.RowHeight;
 
         /// <summary>Range["A1"], Range["A1", "C3"] or Range[cell, cell]: COM's named indexed property.</summary>
         public RangeIndexer Range => new RangeIndexer(this);
