@@ -455,5 +455,95 @@ namespace 兴东档案工具
             }
             return (setup.Orientation == XlPageOrientation.xlLandscape ? width : height) / 25.4 * 72;
         }
+
+        /// <summary>
+        /// 生成封面
+        /// </summary>
+        private void btn_outfirstpage_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            OutFromTemplate(pages => "<模板封面xxd>");
+        }
+
+        /// <summary>
+        /// 生成备考表
+        /// </summary>
+        private void btn_outbeikao_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            OutFromTemplate(pages => "<模板备考表xxd>");
+        }
+
+        /// <summary>
+        /// 生成背脊：页数小于4cm最低值为3cm，最低值到最高值之间为4cm，大于最高值为5cm
+        /// </summary>
+        private void btn_outjibei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            double min, max;
+            if (!double.TryParse(comboBox_min.Text, out min) || !double.TryParse(comboBox_max.Text, out max))
+            {
+                MessageBox.Show("4cm最低值和4cm最高值必须是数字。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            OutFromTemplate(pages => pages < min ? "<模板背脊3cmxxd>" : pages <= max ? "<模板背脊4cmxxd>" : "<模板背脊5cmxxd>");
+        }
+
+        /// <summary>
+        /// 数据汇总表中选中的每一行（第2行起）复制一份模板到同一个新文件，表名为该行的Sheet表名，
+        /// 模板中的{名称}替换为该行表头为“名称”的列的值。template按该行的页数（H列）给出模板名。
+        /// </summary>
+        private void OutFromTemplate(Func<double, string> template)
+        {
+            Worksheet sheet = this.app.ActiveSheet;
+            if (sheet == null) return;
+            if (!sheet.Name.Contains("数据汇总(brinodor)"))
+            {
+                MessageBox.Show("没有找到表格<数据汇总(brinodor)>，请先选择一个表名以“数据汇总(brinodor)”开头的表格，或者重新统计数据获得此表。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Range selection = app.Selection as Range;
+            if (selection == null || selection.Columns.Count != 1 || selection.Rows.Count == sheet.Rows.Count)
+            {
+                MessageBox.Show("只支持单元格区域（1列）选择，不支持列选、行选、全选。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            object[,] headers = sheet.Range[sheet.Cells[1, 1], sheet.Cells[1, sheet.UsedRange.Columns.Count]].Value;
+            app.DisplayAlerts = false;
+            app.ScreenUpdating = false;
+            Workbook source = app.ActiveWorkbook;
+            Workbook output = null;
+            for (int row = Math.Max(selection.Row, 2); row < selection.Row + selection.Rows.Count; row++)
+            {
+                string name = Convert.ToString(sheet.Cells[row, 2].Value);
+                if (string.IsNullOrEmpty(name)) continue;
+                double pages;
+                double.TryParse(Convert.ToString(sheet.Cells[row, 8].Value), out pages);
+                Worksheet newsheet = Tool.CopySheetFromSampleBySheetName_normal(source, template(pages));
+                if (output == null)
+                {
+                    newsheet.Copy();
+                    output = app.ActiveWorkbook;
+                }
+                else
+                {
+                    newsheet.Copy(After: output.Sheets[output.Sheets.Count]);
+                }
+                newsheet.Delete();
+                Worksheet xsheet = output.Sheets[output.Sheets.Count];
+                xsheet.Name = name;
+                foreach (Range cell in xsheet.UsedRange.Cells)
+                {
+                    string text = Convert.ToString(cell.Value);
+                    if (!text.Contains("{")) continue;
+                    for (int column = 1; column <= headers.GetLength(1); column++)
+                    {
+                        text = text.Replace("{" + headers[1, column] + "}", Convert.ToString(sheet.Cells[row, column].Value));
+                    }
+                    cell.Value = "'" + text;
+                }
+            }
+            if (output != null) output.Activate();
+            app.DisplayAlerts = true;
+            app.ScreenUpdating = true;
+        }
     }
 }

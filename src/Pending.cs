@@ -7,15 +7,11 @@ namespace 兴东档案工具
     public class Form_calculatecompany : Form { }
     public class Form_setprint : Form { }
     public class Form_tool_rename : Form { }
-    public class Form_getalldata : Form { }
 
     public partial class FilePaper
     {
         private void button2_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_replacepagejoin_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void btn_outfirstpage_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void btn_outbeikao_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void btn_outjibei_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void btn_addpic_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_testcode_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_connectxxd_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }

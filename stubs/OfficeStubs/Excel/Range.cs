@@ -181,6 +181,13 @@ namespace Microsoft.Office.Interop.Excel
             return items.GetEnumerator();
         }
 
+        /// <summary>Clears values, formulas and formats.</summary>
+        public object Clear()
+        {
+            X.Clear();
+            return true;
+        }
+
         /// <summary>Shapes the range anew from its first cell: Resize[rows, columns].</summary>
         public ResizeIndexer Resize => new ResizeIndexer(this);
 

@@ -83,12 +83,14 @@ namespace Microsoft.Office.Interop.Excel
         public IEnumerator GetEnumerator() =>
             book.X.Worksheets.OrderBy(w => w.Position).Select(book.Wrap).ToList().GetEnumerator();
 
-        /// <summary>Adds SheetN before the active sheet and activates it.</summary>
-        public dynamic Add()
+        /// <summary>Adds SheetN before the given sheet, after it, or else before the active sheet, and activates it.</summary>
+        public dynamic Add(object Before = null, object After = null)
         {
             int n = 1;
             while (book.X.Worksheets.Contains("Sheet" + n)) n++;
-            int position = book.Active == null ? 1 : book.Active.Position;
+            int position = Before is Worksheet before ? before.X.Position
+                : After is Worksheet after ? after.X.Position + 1
+                : book.Active == null ? 1 : book.Active.Position;
             IXLWorksheet ws = book.X.AddWorksheet("Sheet" + n, position);
             Worksheet sheet = book.Wrap(ws);
             sheet.Activate();
