@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Resources;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using 兴东档案工具.Properties;
 
@@ -384,7 +385,7 @@ namespace 兴东档案工具
         {
             Worksheet sheet = app.ActiveSheet;
             if (sheet == null) return;
-            if (!Convert.ToString(sheet.Range["A1"].Value).Contains("卷内目录") || string.IsNullOrEmpty(Convert.ToString(sheet.Range["H2"].Value)))
+            if (!sheet.Range["A1"].Text.Contains("卷内目录") || string.IsNullOrEmpty(sheet.Range["H2"].Text))
             {
                 MessageBox.Show("当前表格不是带有设置的卷内目录（A1为“卷内目录”，H2有设置），请先选择一个卷内目录。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -532,7 +533,7 @@ namespace 兴东档案工具
                 xsheet.Name = name;
                 foreach (Range cell in xsheet.UsedRange.Cells)
                 {
-                    string text = Convert.ToString(cell.Value);
+                    string text = cell.Text;
                     if (!text.Contains("{")) continue;
                     for (int column = 1; column <= headers.GetLength(1); column++)
                     {
@@ -544,6 +545,30 @@ namespace 兴东档案工具
             if (output != null) output.Activate();
             app.DisplayAlerts = true;
             app.ScreenUpdating = true;
+        }
+
+        /// <summary>
+        /// 替换页码连接符：A1为卷内目录的表格，目录行F列（页号）两个数字之间的非数字字符替换为"-"
+        /// </summary>
+        private void button_replacepagejoin_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            if (app.ActiveWorkbook == null) return;
+            int count = 0;
+            app.ScreenUpdating = false;
+            foreach (Worksheet sheet in app.ActiveWorkbook.Worksheets)
+            {
+                if (!sheet.Range["A1"].Text.Contains("卷内目录")) continue;
+                for (int i = 4; !string.IsNullOrEmpty(Convert.ToString(sheet.Cells[i, 4].Value)); i++)
+                {
+                    string page = sheet.Cells[i, 6].Text;
+                    string joined = Regex.Replace(page, @"(?<=\d)\D+(?=\d)", "-");
+                    if (joined == page) continue;
+                    sheet.Cells[i, 6].Value = "'" + joined;
+                    count++;
+                }
+            }
+            app.ScreenUpdating = true;
+            MessageBox.Show("替换完成，共修改" + count + "个单元格。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace 兴东档案工具
             // A1为“卷内目录”的表格默认选中
             for (int i = 0; i < listBox1.Items.Count; i++)
             {
-                if (Convert.ToString(Tool.GetPageByName((string)listBox1.Items[i]).Range["A1"].Value).Contains("卷内目录")) listBox1.SetSelected(i, true);
+                if (Tool.GetPageByName((string)listBox1.Items[i]).Range["A1"].Text.Contains("卷内目录")) listBox1.SetSelected(i, true);
             }
         }
 

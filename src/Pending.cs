@@ -3,15 +3,10 @@ using System.Windows.Forms;
 namespace 兴东档案工具
 {
     // Bare declarations until the issues that own these forms and handlers land.
-    public class Form_copycells : Form { }
-    public class Form_calculatecompany : Form { }
-    public class Form_setprint : Form { }
-    public class Form_tool_rename : Form { }
 
     public partial class FilePaper
     {
         private void button2_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
-        private void button_replacepagejoin_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void btn_addpic_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_testcode_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }
         private void button_connectxxd_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e) { }

@@ -211,6 +211,7 @@ namespace Microsoft.Office.Interop.Excel
                 Sheet.Book.App.CutCopyRange = this;
                 return true;
             }
+            if (to.Sheet == Sheet && to.R1 == R1 && to.C1 == C1) return true;
             if (WholeColumns)
                 for (int i = 0; i < ColumnSpan; i++)
                 {
