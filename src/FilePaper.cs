@@ -570,5 +570,79 @@ namespace 兴东档案工具
             app.ScreenUpdating = true;
             MessageBox.Show("替换完成，共修改" + count + "个单元格。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        /// <summary>
+        /// 界面卡住点我：恢复工具关闭的屏幕刷新和提示
+        /// </summary>
+        private void button2_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            app.ScreenUpdating = true;
+            app.DisplayAlerts = true;
+        }
+
+        /// <summary>
+        /// 批量插入图片：选择的图片按顺序插入当前表格选中的单元格，保持比例缩放到单元格大小
+        /// </summary>
+        private void btn_addpic_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            Range selection = app.Selection as Range;
+            if (selection == null)
+            {
+                MessageBox.Show("请先选择要插入图片的单元格。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "选择图片";
+            dialog.Filter = "图片文件|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+            dialog.Multiselect = true;
+            if (dialog.ShowDialog() != DialogResult.OK) return;
+
+            Worksheet sheet = app.ActiveSheet;
+            int i = 0;
+            foreach (Range cell in selection.Cells)
+            {
+                if (i >= dialog.FileNames.Length) break;
+                string file = dialog.FileNames[i++];
+                using (System.Drawing.Image image = System.Drawing.Image.FromFile(file))
+                {
+                    double scale = Math.Min(cell.Width / image.Width, cell.Height / image.Height);
+                    sheet.Shapes.AddPicture(file, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue,
+                        (float)cell.Left, (float)cell.Top, (float)(image.Width * scale), (float)(image.Height * scale));
+                }
+            }
+            if (i < dialog.FileNames.Length)
+            {
+                MessageBox.Show("图片多于选中的单元格，只插入了前" + i + "张。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// 测试代码：运行试用期验证
+        /// </summary>
+        private void button_testcode_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            if (Tools.Sytem.IsGetDaysleft())
+                MessageBox.Show("试用期验证通过", "测试代码", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                MessageBox.Show("试用期验证未通过", "测试代码", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        /// <summary>
+        /// 关于软件
+        /// </summary>
+        private void button_connectxxd_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            MessageBox.Show("兴东档案工具\n版本：" + typeof(FilePaper).Assembly.GetName().Version + "\n作者：李明 13800000000", "关于软件", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// 申请试用：显示本机的机器码并复制到剪切板
+        /// </summary>
+        private void button_getcode_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            string code = Tools.Sytem.getCpu() + Tools.Sytem.GetDiskVolumeSerialNumber();
+            Clipboard.SetText(code);
+            MessageBox.Show("机器码：" + code + "\n已复制到剪切板，请发给作者申请试用。", "申请试用", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
     }
 }

@@ -82,8 +82,8 @@ namespace Microsoft.Office.Interop.Excel
                 open.Activate();
                 return open;
             }
-            using (FileStream file = File.OpenRead(path))
-                return app.Add(new XLWorkbook(file), path);
+            // ClosedXML reads the source again when it saves, so it keeps a copy of the file's bytes.
+            return app.Add(new XLWorkbook(new MemoryStream(File.ReadAllBytes(path))), path);
         }
 
         /// <summary>A new workbook with one sheet, named 工作簿N until it is saved.</summary>

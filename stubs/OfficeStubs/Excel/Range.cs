@@ -176,9 +176,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public IEnumerator GetEnumerator()
         {
-            var items = new List<Range>();
-            for (int i = 1; i <= Count; i++) items.Add(this[i]);
-            return items.GetEnumerator();
+            for (long i = 1; i <= CountLarge; i++) yield return this[i];
         }
 
         /// <summary>Clears values, formulas and formats.</summary>

@@ -24,6 +24,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public int Index => X.Position;
         public PageSetup PageSetup => new PageSetup(this);
+        public Shapes Shapes => new Shapes(this);
 
         /// <summary>The height of a row that holds nothing, in points.</summary>
         public double StandardHeight => X.RowHeight;
