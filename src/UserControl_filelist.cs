@@ -52,10 +52,10 @@ namespace 兴东档案工具
             dataGridView_datay.Visible = false;
 
             // 设置列表头颜色
-            DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
+            // 从表格的默认样式复制：Mono的表格不继承样式中为空的字体和选中颜色
+            DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle(this.dataGridView_datay.DefaultCellStyle);
             dataGridViewCellStyle.BackColor = Color.LightGray; //设置列表头单元格背景色
             dataGridViewCellStyle.ForeColor = Color.Black; // 设置列表头字体颜色      
-            dataGridViewCellStyle.Font = this.Font; // Mono的表格不继承样式中为空的字体
             this.dataGridView_datay.DefaultCellStyle = dataGridViewCellStyle;
             this.dataGridView_datay.GridColor = Color.DimGray;
             this.dataGridView_datay.RowHeadersDefaultCellStyle = dataGridViewCellStyle;

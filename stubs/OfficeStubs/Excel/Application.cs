@@ -36,7 +36,8 @@ namespace Microsoft.Office.Interop.Excel
             {
                 Worksheet sheet = ActiveSheet;
                 if (sheet == null) return null;
-                IXLRange sel = sheet.X.SelectedRanges.FirstOrDefault();
+                // ClosedXML saves the active cell as a range of its own before the selected one.
+                IXLRange sel = sheet.X.SelectedRanges.LastOrDefault();
                 return sel == null
                     ? new Range(sheet, 1, 1, 1, 1)
                     : new Range(sheet, sel.RangeAddress.FirstAddress.RowNumber, sel.RangeAddress.FirstAddress.ColumnNumber,

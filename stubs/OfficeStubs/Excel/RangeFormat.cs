@@ -48,8 +48,8 @@ namespace Microsoft.Office.Interop.Excel
         public double Height => Enumerable.Range(R1, RowSpan).Sum(r => Sheet.X.Row(r).Height);
         public double Width => Enumerable.Range(C1, ColumnSpan).Sum(ColumnPoints);
 
-        /// <summary>A column's width in points: Excel's characters are 7 pixels, plus 5 of padding, at 96 dpi.</summary>
-        private double ColumnPoints(int column) => (Math.Truncate(Sheet.X.Column(column).Width * 7) + 5) * 0.75;
+        /// <summary>A column's width in points: Excel's rule for pixels, with digits 7 pixels wide, at 96 dpi.</summary>
+        private double ColumnPoints(int column) => Math.Truncate((256 * Sheet.X.Column(column).Width + 18) / 256 * 7) * 0.75;
 
         /// <summary>
         /// Rows get the height their text needs: a line for each paragraph, and where the cell
