@@ -86,7 +86,7 @@ namespace 兴东档案工具.Tests
                 host.Start().Click("btn_结巴分词");
 
                 Excel.Worksheet words = host.App.ActiveSheet;
-                Assert.Equal(1, words.Index);
+                Assert.Same(host.App.ActiveWorkbook.Sheets[1], words);
                 object[,] rows = words.UsedRange.Value;
                 Assert.Equal("甲", rows[1, 1]);
                 string[] found = Enumerable.Range(1, rows.GetLength(0)).Select(r => (string)rows[r, 6]).ToArray();

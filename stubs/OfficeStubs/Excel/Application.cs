@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using ClosedXML.Excel;
 
 namespace Microsoft.Office.Interop.Excel
@@ -66,10 +65,6 @@ namespace Microsoft.Office.Interop.Excel
         internal Workbooks(Application app) { this.app = app; }
 
         public int Count => app.Books.Count;
-
-        public Workbook this[object index] => index is string name
-            ? app.Books.FirstOrDefault(b => b.Name == name) ?? throw new COMException("下标越界")
-            : app.Books[Convert.ToInt32(index) - 1];
 
         public IEnumerator GetEnumerator() => app.Books.ToList().GetEnumerator();
 

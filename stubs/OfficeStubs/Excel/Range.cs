@@ -64,10 +64,7 @@ namespace Microsoft.Office.Interop.Excel
         public Range Rows => new Range(Sheet, R1, C1, R2, C2, Kind.Rows);
         public Range Columns => new Range(Sheet, R1, C1, R2, C2, Kind.Columns);
         public Range EntireRow => new Range(Sheet, R1, 1, R2, MaxColumn, Kind.Rows);
-        public Range EntireColumn => new Range(Sheet, 1, C1, MaxRow, C2, Kind.Columns);
-        public Worksheet Worksheet => Sheet;
         public int Row => R1;
-        public int Column => C1;
         public long CountLarge => Counted == Kind.Rows ? RowSpan : Counted == Kind.Columns ? ColumnSpan : (long)RowSpan * ColumnSpan;
         public int Count => (int)CountLarge;
 

@@ -39,16 +39,15 @@ namespace Microsoft.Office.Interop.Excel
             App.Remove(this);
         }
 
-        public void Save() => SaveAs(Path.IsPathRooted(FullName) ? FullName : FullName + ".xlsx");
-
-        public void SaveAs(string Filename)
+        /// <summary>Saves to its file; a workbook never saved goes to Name.xlsx in the current folder.</summary>
+        public void Save()
         {
             foreach (IXLWorksheet ws in X.Worksheets)
             {
                 ws.TabActive = ws == Active;
                 ws.TabSelected = ws == Active;
             }
-            FullName = Path.GetFullPath(Filename);
+            FullName = Path.GetFullPath(Path.IsPathRooted(FullName) ? FullName : FullName + ".xlsx");
             using (FileStream file = File.Create(FullName)) X.SaveAs(file);
         }
 

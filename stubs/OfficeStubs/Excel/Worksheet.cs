@@ -22,7 +22,6 @@ namespace Microsoft.Office.Interop.Excel
             set => X.Name = value;
         }
 
-        public int Index => X.Position;
         public PageSetup PageSetup => new PageSetup(this);
         public Shapes Shapes => new Shapes(this);
 
