@@ -154,7 +154,8 @@ namespace 兴东档案工具
             {
 
                 // Index 7 of the 1-based array is column H, because the range starts at column B.
-                string txt = (string)arry[rc, 7];
+                // An empty H cell gives "", which has no words.
+                string txt = Convert.ToString(arry[rc, 7]);
                 // Each key joins columns B to F and the quoted word with commas. Line 171 splits
                 // the key on commas again, so a cell that holds a comma spreads over more output
                 // columns.
@@ -194,6 +195,8 @@ namespace 兴东档案工具
                     // comma-separated part goes to its own column, starting at A.
                     sheet.Cells[x, a + 1].Value = y[a];
                 }
+                // The key's count goes to the column after its last part.
+                sheet.Cells[x, y.Length + 1].Value = sub[t];
             }
             app.ScreenUpdating = true;
 

@@ -153,9 +153,9 @@ namespace 兴东档案工具
         private void button_choose_Click(object sender, EventArgs e)
         {
             string danyuangezhidizhi = textBox2.Text.Trim();
-            // The address must be exactly one letter followed by one digit. Longer addresses such
-            // as "AA1" or "A10" are rejected.
-            if (string.IsNullOrEmpty(danyuangezhidizhi)  || danyuangezhidizhi.Length != 2 || !char.IsLetter(Convert.ToChar(danyuangezhidizhi.Substring(0, 1))) || !char.IsNumber(Convert.ToChar(danyuangezhidizhi.Substring(1, 1))))
+            // The address must be exactly one letter followed by one digit other than 0 (there is
+            // no row 0). "A0" and longer addresses such as "AA1" or "A10" are rejected.
+            if (string.IsNullOrEmpty(danyuangezhidizhi)  || danyuangezhidizhi.Length != 2 || !char.IsLetter(Convert.ToChar(danyuangezhidizhi.Substring(0, 1))) || !char.IsNumber(Convert.ToChar(danyuangezhidizhi.Substring(1, 1))) || danyuangezhidizhi.Substring(1, 1) == "0")
             {
                 MessageBox.Show("单元格地址错误\n", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -182,7 +182,7 @@ namespace 兴东档案工具
             listBox1.ClearSelected();
             listBox2.ClearSelected();
 
-            string jiancha = "以下表格无法进行对比，可能是数值无法进行转换\n";
+            string jiancha = "";
             foreach (string item in sheetName)
             {
                 var sheet = Tool.GetPageByName(item);
@@ -227,7 +227,7 @@ namespace 兴东档案工具
                 }
                 catch (Exception)
                 {
-                    jiancha += sheet.Name;
+                    jiancha += sheet.Name + "\n";
                     continue;
                 }
                 if (findimg)
@@ -240,6 +240,7 @@ namespace 兴东档案工具
                 }
 
             }
+            if (!string.IsNullOrEmpty(jiancha)) MessageBox.Show("以下表格无法进行对比，可能是数值无法进行转换\n" + jiancha, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         private void button_startcal_Click(object sender, EventArgs e)
         {

@@ -52,6 +52,7 @@ namespace 兴东档案工具
             this.button_insertcolumns = new System.Windows.Forms.Button();
             this.label_jinduic = new System.Windows.Forms.Label();
             this.flowLayoutPanel14 = new System.Windows.Forms.FlowLayoutPanel();
+            this.button_stop = new System.Windows.Forms.Button();
             this.flowLayoutPanel13 = new System.Windows.Forms.FlowLayoutPanel();
             this.label10 = new System.Windows.Forms.Label();
             this.textBox2 = new System.Windows.Forms.TextBox();
@@ -486,11 +487,22 @@ namespace 兴东档案工具
             // flowLayoutPanel14
             // 
             this.flowLayoutPanel14.AutoSize = true;
+            this.flowLayoutPanel14.Controls.Add(this.button_stop);
             this.flowLayoutPanel14.Location = new System.Drawing.Point(5, 151);
             this.flowLayoutPanel14.Margin = new System.Windows.Forms.Padding(5);
             this.flowLayoutPanel14.Name = "flowLayoutPanel14";
             this.flowLayoutPanel14.Size = new System.Drawing.Size(0, 0);
             this.flowLayoutPanel14.TabIndex = 14;
+            // 
+            // button_stop
+            // 
+            this.button_stop.Location = new System.Drawing.Point(3, 3);
+            this.button_stop.Name = "button_stop";
+            this.button_stop.Size = new System.Drawing.Size(56, 30);
+            this.button_stop.TabIndex = 0;
+            this.button_stop.Text = "停止";
+            this.button_stop.UseVisualStyleBackColor = true;
+            this.button_stop.Click += new System.EventHandler(this.button_stop_Click);
             // 
             // flowLayoutPanel13
             // 
@@ -800,6 +812,7 @@ namespace 兴东档案工具
         private System.Windows.Forms.TextBox textBox3;
         private System.Windows.Forms.Button button_choose;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel14;
+        private System.Windows.Forms.Button button_stop;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel15;
         private System.Windows.Forms.Splitter splitter4;
         private System.Windows.Forms.Splitter splitter5;

@@ -157,9 +157,9 @@ namespace 兴东档案工具
         private void button_choose_Click(object sender, EventArgs e)
         {
             string scell = textBox2.Text.Trim();
-            // Accepts only one letter followed by one digit, so "A1" passes but "B12" or "AA1" is
-            // rejected.
-            if (!string.IsNullOrEmpty(scell) && scell.Length == 2 && Char.IsLetter(Convert.ToChar(scell.Substring(0, 1))) && Char.IsNumber(Convert.ToChar(scell.Substring(1, 1))))
+            // Accepts only one letter followed by one digit other than 0 (there is no row 0), so
+            // "A1" passes but "A0", "B12" or "AA1" is rejected.
+            if (!string.IsNullOrEmpty(scell) && scell.Length == 2 && Char.IsLetter(Convert.ToChar(scell.Substring(0, 1))) && Char.IsNumber(Convert.ToChar(scell.Substring(1, 1))) && scell.Substring(1, 1) != "0")
             {
                 ;//正确
             }
@@ -194,7 +194,7 @@ namespace 兴东档案工具
             // up selected.
             listBox1.ClearSelected();
             listBox2.ClearSelected();
-            string serror = "以下表格无法进行对比，可能是数值无法进行转换\n";
+            string serror = "";
             foreach (string key in sparry)
             {
                 Excel.Worksheet ws = Tool.GetPageByName(key);
@@ -236,7 +236,7 @@ namespace 兴东档案工具
                     {
                         // Continue skips the selection step, so a sheet whose comparison failed is
                         // never selected.
-                        serror += ws.Name;
+                        serror += ws.Name + "\n";
                         continue;
                     }
 
@@ -251,7 +251,7 @@ namespace 兴东档案工具
                     }
                 }
             }
-
+            if (!string.IsNullOrEmpty(serror)) MessageBox.Show("以下表格无法进行对比，可能是数值无法进行转换\n" + serror, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
 
@@ -323,6 +323,7 @@ namespace 兴东档案工具
             try
             {
                 int idr = 0;
+                goon = true;
                 // Screen updating is turned off for the batch. It is turned back on in the catch,
                 // after the loop, and again when the form closes.
                 app.ScreenUpdating = false;
@@ -331,9 +332,11 @@ namespace 兴东档案工具
                     idr++;
                     label_jindudr.Text = idr.ToString() + "/" + listBox2.Items.Count.ToString();
                     // DoEvents pumps the message queue so the progress label repaints between
-                    // sheets while Excel is busy.
+                    // sheets while Excel is busy, and a click on 停止 ends the batch before the
+                    // next sheet.
                     Application.DoEvents();
                     this.Update();
+                    if (!goon) break;
 
                     Excel.Range rng = null;
                     // The sheet is looked up by name again on each pass, because the ws left by
@@ -385,6 +388,7 @@ namespace 兴东档案工具
             try
             {
                 int idc = 0;
+                goon = true;
                 app.ScreenUpdating = false;
                 foreach (string item in listBox2.Items)
                 {
@@ -392,6 +396,7 @@ namespace 兴东档案工具
                     label_jindudc.Text = idc.ToString() + "/" + listBox2.Items.Count.ToString();
                     Application.DoEvents();
                     this.Update();
+                    if (!goon) break;
 
                     Excel.Range rng = null;
                     ws = app.ActiveWorkbook.Sheets[item];
@@ -431,6 +436,7 @@ namespace 兴东档案工具
             try
             {
                 int ir = 0;
+                goon = true;
                 app.ScreenUpdating = false;
                 // Progress shows as "done/total" over the sheets in the right-hand list, not over
                 // the rows inserted.
@@ -440,6 +446,7 @@ namespace 兴东档案工具
                     label_jinduir.Text = ir.ToString() + "/" + listBox2.Items.Count.ToString();
                     Application.DoEvents();
                     this.Update();
+                    if (!goon) break;
 
                     Excel.Range rng = null;
                     ws = app.ActiveWorkbook.Sheets[item];
@@ -480,6 +487,7 @@ namespace 兴东档案工具
             try
             {
                 int ir = 0;
+                goon = true;
                 app.ScreenUpdating = false;
                 foreach (string item in listBox2.Items)
                 {
@@ -487,6 +495,7 @@ namespace 兴东档案工具
                     label_jinduic.Text = ir.ToString() + "/" + listBox2.Items.Count.ToString();
                     Application.DoEvents();
                     this.Update();
+                    if (!goon) break;
 
                     Excel.Range rng = null;
                     ws = app.ActiveWorkbook.Sheets[item];

@@ -308,6 +308,7 @@ namespace 兴东档案工具
                     if (!string.IsNullOrEmpty(str_sheetname))
                     {
                         Excel.Worksheet worksheet = Tool.GetPageByName(str_sheetname);
+                        if (worksheet == null) return;
                         // The sheet is activated first because Excel can only select a range on
                         // the active sheet.
                         worksheet.Select();
@@ -330,6 +331,7 @@ namespace 兴东档案工具
                     if (!string.IsNullOrEmpty(str_sheetname))
                     {
                         Excel.Worksheet worksheet = Tool.GetPageByName(str_sheetname);
+                        if (worksheet == null) return;
                         worksheet.Select();
                         //选中单元格
                         worksheet.Cells[numericUpDown_row.Value, numericUpDown_column.Value].Select();
@@ -350,6 +352,7 @@ namespace 兴东档案工具
                     if (!string.IsNullOrEmpty(str_sheetname))
                     {
                         Excel.Worksheet worksheet = Tool.GetPageByName(str_sheetname);
+                        if (worksheet == null) return;
                         worksheet.Select();
                         //选中单元格
                         worksheet.Cells[numericUpDown_row.Value, numericUpDown_column.Value].Select();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -39,6 +40,10 @@ namespace 兴东档案工具.Tests
                 Assert.Equal("2023年01月05日", first.Range["E4"].Value);
                 Assert.Equal("2023年03月10日", first.Range["E5"].Value);
                 Assert.Equal("2023年06月30日至2023年07月02日", first.Range["E6"].Value);
+
+                Host.Field<TextBox>(form, "textBox2").Text = "A0";
+                host.Press(form, "button_choose");
+                Assert.Equal("单元格地址错误\n", host.Messages.Last());
             }
         }
 
@@ -81,6 +86,32 @@ namespace 兴东档案工具.Tests
         }
 
         [Fact]
+        public void Delete_StopEndsTheBatchAndTheNextRunStartsAgain()
+        {
+            using (var host = new Host())
+            {
+                host.Open(host.Book("a.xlsx", new[] { "卷内目录1", "卷内目录2" }, new[] { "1", "", "", "一" }, new[] { "2", "", "", "二" }));
+                host.Start().Click("button_delete");
+                var form = host.Form<Form_delete>();
+                host.ChooseAll(form);
+                Label progress = Host.Field<Label>(form, "label_jindudr");
+                // 停止 is pressed while the batch is at its first sheet.
+                EventHandler stop = (s, e) => { if (progress.Text == "1/2") Host.Field<Button>(form, "button_stop").PerformClick(); };
+                progress.TextChanged += stop;
+                Host.Field<TextBox>(form, "textBox_deleterows").Text = "4";
+                host.Press(form, "button_deleterows");
+                Assert.Equal("一", Sheet(host, "卷内目录2").Range["D4"].Value);
+                Assert.Empty(host.Messages);
+
+                progress.TextChanged -= stop;
+                host.Press(form, "button_deleterows");
+                Assert.Equal("二", Sheet(host, "卷内目录1").Range["D4"].Value);
+                Assert.Equal("二", Sheet(host, "卷内目录2").Range["D4"].Value);
+                Assert.True(host.App.ScreenUpdating);
+            }
+        }
+
+        [Fact]
         public void Delete_ChoosesSheetsByTheirCellFilter()
         {
             using (var host = new Host())
@@ -94,6 +125,10 @@ namespace 兴东档案工具.Tests
 
                 ListBox list = Host.Field<ListBox>(form, "listBox1");
                 Assert.Equal(new object[] { "卷内目录1" }, new System.Collections.ArrayList(list.SelectedItems).ToArray());
+
+                Host.Field<TextBox>(form, "textBox2").Text = "A0";
+                host.Press(form, "button_choose");
+                Assert.Equal("单元格地址错误\n", Assert.Single(host.Messages));
             }
         }
     }

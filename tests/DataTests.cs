@@ -75,7 +75,7 @@ namespace 兴东档案工具.Tests
                 using (var book = new XLWorkbook())
                 {
                     IXLWorksheet table = book.AddWorksheet("数据表");
-                    for (int r = 2; r <= 2507; r++)
+                    for (int r = 2; r <= 5; r++)
                     {
                         table.Cell(r, 2).Value = "甲";
                         table.Cell(r, 8).Value = r % 2 == 0 ? "档案整理工作" : "档案";

@@ -37,6 +37,15 @@ namespace 兴东档案工具.Tests
                 datac.CurrentCell = datac.Rows[1].Cells[0];
                 Assert.Equal("卷内目录C2", ((Excel.Worksheet)host.App.ActiveSheet).Name);
                 Assert.Equal("$I$5", host.App.Selection.Address);
+
+                // A row whose sheet was renamed since the refresh leaves the active sheet as it is.
+                sheets["卷内目录C1"].Name = "卷内目录C9";
+                datac.CurrentCell = datac.Rows[0].Cells[0];
+                Assert.Equal("卷内目录C2", ((Excel.Worksheet)host.App.ActiveSheet).Name);
+
+                host.Press(panel, "btn_datay");
+                Assert.True(datay.Visible);
+                Assert.False(datac.Visible);
             }
         }
     }
