@@ -39,15 +39,15 @@ namespace 兴东档案工具
             this.label5 = new System.Windows.Forms.Label();
             this.numericUpDown_insertrowpos = new System.Windows.Forms.NumericUpDown();
             this.label9 = new System.Windows.Forms.Label();
-            this.numericUpDown_insertrowpcount = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_insertrowcount = new System.Windows.Forms.NumericUpDown();
             this.label6 = new System.Windows.Forms.Label();
             this.button_insertrows = new System.Windows.Forms.Button();
             this.label_jinduir = new System.Windows.Forms.Label();
             this.flowLayoutPanel8 = new System.Windows.Forms.FlowLayoutPanel();
             this.label7 = new System.Windows.Forms.Label();
-            this.numericUpDown_insertrcolumnpos = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_insertcolumnpos = new System.Windows.Forms.NumericUpDown();
             this.label13 = new System.Windows.Forms.Label();
-            this.numericUpDown_insertrcolumncount = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_insertcolumncount = new System.Windows.Forms.NumericUpDown();
             this.label8 = new System.Windows.Forms.Label();
             this.button_insertcolumns = new System.Windows.Forms.Button();
             this.label_jinduic = new System.Windows.Forms.Label();
@@ -83,10 +83,10 @@ namespace 兴东档案工具
             this.flowLayoutPanel3.SuspendLayout();
             this.flowLayoutPanel4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrowpos)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrowpcount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrowcount)).BeginInit();
             this.flowLayoutPanel8.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrcolumnpos)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrcolumncount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertcolumnpos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertcolumncount)).BeginInit();
             this.flowLayoutPanel13.SuspendLayout();
             this.flowLayoutPanel15.SuspendLayout();
             this.flowLayoutPanel5.SuspendLayout();
@@ -300,7 +300,7 @@ namespace 兴东档案工具
             this.flowLayoutPanel4.Controls.Add(this.label5);
             this.flowLayoutPanel4.Controls.Add(this.numericUpDown_insertrowpos);
             this.flowLayoutPanel4.Controls.Add(this.label9);
-            this.flowLayoutPanel4.Controls.Add(this.numericUpDown_insertrowpcount);
+            this.flowLayoutPanel4.Controls.Add(this.numericUpDown_insertrowcount);
             this.flowLayoutPanel4.Controls.Add(this.label6);
             this.flowLayoutPanel4.Controls.Add(this.button_insertrows);
             this.flowLayoutPanel4.Controls.Add(this.label_jinduir);
@@ -344,18 +344,18 @@ namespace 兴东档案工具
             this.label9.TabIndex = 4;
             this.label9.Text = "前，插入";
             // 
-            // numericUpDown_insertrowpcount
+            // numericUpDown_insertrowcount
             // 
-            this.numericUpDown_insertrowpcount.Location = new System.Drawing.Point(159, 3);
-            this.numericUpDown_insertrowpcount.Minimum = new decimal(new int[] {
+            this.numericUpDown_insertrowcount.Location = new System.Drawing.Point(159, 3);
+            this.numericUpDown_insertrowcount.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDown_insertrowpcount.Name = "numericUpDown_insertrowpcount";
-            this.numericUpDown_insertrowpcount.Size = new System.Drawing.Size(56, 21);
-            this.numericUpDown_insertrowpcount.TabIndex = 3;
-            this.numericUpDown_insertrowpcount.Value = new decimal(new int[] {
+            this.numericUpDown_insertrowcount.Name = "numericUpDown_insertrowcount";
+            this.numericUpDown_insertrowcount.Size = new System.Drawing.Size(56, 21);
+            this.numericUpDown_insertrowcount.TabIndex = 3;
+            this.numericUpDown_insertrowcount.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -393,9 +393,9 @@ namespace 兴东档案工具
             // 
             this.flowLayoutPanel8.AutoSize = true;
             this.flowLayoutPanel8.Controls.Add(this.label7);
-            this.flowLayoutPanel8.Controls.Add(this.numericUpDown_insertrcolumnpos);
+            this.flowLayoutPanel8.Controls.Add(this.numericUpDown_insertcolumnpos);
             this.flowLayoutPanel8.Controls.Add(this.label13);
-            this.flowLayoutPanel8.Controls.Add(this.numericUpDown_insertrcolumncount);
+            this.flowLayoutPanel8.Controls.Add(this.numericUpDown_insertcolumncount);
             this.flowLayoutPanel8.Controls.Add(this.label8);
             this.flowLayoutPanel8.Controls.Add(this.button_insertcolumns);
             this.flowLayoutPanel8.Controls.Add(this.label_jinduic);
@@ -413,18 +413,18 @@ namespace 兴东档案工具
             this.label7.TabIndex = 1;
             this.label7.Text = "位置";
             // 
-            // numericUpDown_insertrcolumnpos
+            // numericUpDown_insertcolumnpos
             // 
-            this.numericUpDown_insertrcolumnpos.Location = new System.Drawing.Point(38, 3);
-            this.numericUpDown_insertrcolumnpos.Minimum = new decimal(new int[] {
+            this.numericUpDown_insertcolumnpos.Location = new System.Drawing.Point(38, 3);
+            this.numericUpDown_insertcolumnpos.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDown_insertrcolumnpos.Name = "numericUpDown_insertrcolumnpos";
-            this.numericUpDown_insertrcolumnpos.Size = new System.Drawing.Size(56, 21);
-            this.numericUpDown_insertrcolumnpos.TabIndex = 3;
-            this.numericUpDown_insertrcolumnpos.Value = new decimal(new int[] {
+            this.numericUpDown_insertcolumnpos.Name = "numericUpDown_insertcolumnpos";
+            this.numericUpDown_insertcolumnpos.Size = new System.Drawing.Size(56, 21);
+            this.numericUpDown_insertcolumnpos.TabIndex = 3;
+            this.numericUpDown_insertcolumnpos.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -439,18 +439,18 @@ namespace 兴东档案工具
             this.label13.TabIndex = 4;
             this.label13.Text = "前，插入";
             // 
-            // numericUpDown_insertrcolumncount
+            // numericUpDown_insertcolumncount
             // 
-            this.numericUpDown_insertrcolumncount.Location = new System.Drawing.Point(159, 3);
-            this.numericUpDown_insertrcolumncount.Minimum = new decimal(new int[] {
+            this.numericUpDown_insertcolumncount.Location = new System.Drawing.Point(159, 3);
+            this.numericUpDown_insertcolumncount.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDown_insertrcolumncount.Name = "numericUpDown_insertrcolumncount";
-            this.numericUpDown_insertrcolumncount.Size = new System.Drawing.Size(56, 21);
-            this.numericUpDown_insertrcolumncount.TabIndex = 3;
-            this.numericUpDown_insertrcolumncount.Value = new decimal(new int[] {
+            this.numericUpDown_insertcolumncount.Name = "numericUpDown_insertcolumncount";
+            this.numericUpDown_insertcolumncount.Size = new System.Drawing.Size(56, 21);
+            this.numericUpDown_insertcolumncount.TabIndex = 3;
+            this.numericUpDown_insertcolumncount.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -767,11 +767,11 @@ namespace 兴东档案工具
             this.flowLayoutPanel4.ResumeLayout(false);
             this.flowLayoutPanel4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrowpos)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrowpcount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrowcount)).EndInit();
             this.flowLayoutPanel8.ResumeLayout(false);
             this.flowLayoutPanel8.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrcolumnpos)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertrcolumncount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertcolumnpos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_insertcolumncount)).EndInit();
             this.flowLayoutPanel13.ResumeLayout(false);
             this.flowLayoutPanel13.PerformLayout();
             this.flowLayoutPanel15.ResumeLayout(false);
@@ -831,12 +831,12 @@ namespace 兴东档案工具
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown numericUpDown_insertrowpcount;
+        private System.Windows.Forms.NumericUpDown numericUpDown_insertrowcount;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Button button_insertrows;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel8;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.NumericUpDown numericUpDown_insertrcolumncount;
+        private System.Windows.Forms.NumericUpDown numericUpDown_insertcolumncount;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Button button_insertcolumns;
         private System.Windows.Forms.Label label13;
@@ -845,6 +845,6 @@ namespace 兴东档案工具
         private System.Windows.Forms.Label label_jinduir;
         private System.Windows.Forms.Label label_jinduic;
         private System.Windows.Forms.NumericUpDown numericUpDown_insertrowpos;
-        private System.Windows.Forms.NumericUpDown numericUpDown_insertrcolumnpos;
+        private System.Windows.Forms.NumericUpDown numericUpDown_insertcolumnpos;
     }
 }

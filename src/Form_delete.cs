@@ -201,31 +201,31 @@ namespace 兴东档案工具
                 // A sheet that Tool.GetPageByName returns as null is skipped without a message.
                 if (ws != null)
                 {
-                    Excel.Range rngcell = (Excel.Range)ws.get_Range(scell, System.Reflection.Missing.Value);
+                    Excel.Range rngcell = ws.get_Range(scell, System.Reflection.Missing.Value);
                     if (rngcell == null)
                     {
                         MessageBox.Show("单元格地址错误" + "\n", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    bool brelust = false;
+                    bool bresult = false;
                     try
                     {
                         switch (scondition)
                         {
                             case "包含":
-                                brelust = Convert.ToString(rngcell.Value).Contains(sresult); break;
+                                bresult = Convert.ToString(rngcell.Value).Contains(sresult); break;
                             case "开始":
-                                brelust = Convert.ToString(rngcell.Value).StartsWith(sresult); break;
+                                bresult = Convert.ToString(rngcell.Value).StartsWith(sresult); break;
                             case "结尾":
-                                brelust = Convert.ToString(rngcell.Value).EndsWith(sresult); break;
+                                bresult = Convert.ToString(rngcell.Value).EndsWith(sresult); break;
                             case "等于":
-                                brelust = Convert.ToString(rngcell.Value) == sresult; break;
+                                bresult = Convert.ToString(rngcell.Value) == sresult; break;
                             case "大于":
-                                brelust = Convert.ToDouble(rngcell.Value) > Convert.ToDouble(sresult); break;
+                                bresult = Convert.ToDouble(rngcell.Value) > Convert.ToDouble(sresult); break;
                             case "小于":
-                                brelust = Convert.ToDouble(rngcell.Value) < Convert.ToDouble(sresult); break;
+                                bresult = Convert.ToDouble(rngcell.Value) < Convert.ToDouble(sresult); break;
                             case "不等于":
-                                brelust = Convert.ToString(rngcell.Value) != sresult; break;
+                                bresult = Convert.ToString(rngcell.Value) != sresult; break;
                             // A condition typed into the combo box that is not one of the listed
                             // ones matches nothing.
                             default:
@@ -240,7 +240,7 @@ namespace 兴东档案工具
                         continue;
                     }
 
-                    if (brelust)
+                    if (bresult)
                     {
                         // FindStringExact needs the whole name to match, so sheets whose names
                         // only share a prefix are not selected by mistake.
@@ -261,7 +261,7 @@ namespace 兴东档案工具
         /// empty. "1,2,5" gives [1,2,5], "2,1" or "1,1" gives [], and "1,a,3" gives [1,3], because
         /// empty or non-numeric entries are skipped silently.
         /// </summary>
-        public List<int> getpostionfromstring(string s)
+        public List<int> getpositionfromstring(string s)
         {
             List<int> resultposlst = new List<int>();
             if (!string.IsNullOrEmpty(s))
@@ -296,7 +296,7 @@ namespace 兴东档案工具
         private void button_deleterows_Click(object sender, EventArgs e)
         {
             label_jindudr.Text = "0/0";
-            List<int> rowslst = getpostionfromstring(textBox_deleterows.Text.Trim());
+            List<int> rowslst = getpositionfromstring(textBox_deleterows.Text.Trim());
             // An empty result covers blank input, out-of-order or repeated positions, and input
             // with no usable numbers.
             if (rowslst.Count == 0)
@@ -345,7 +345,7 @@ namespace 兴东档案工具
                     // Deletes from the highest position down so earlier deletions do not shift
                     // rows still waiting. With rows 2 and 5, deleting 2 first would move the old
                     // row 5 to 4 and the wrong row would go. This relies on the ascending order
-                    // that getpostionfromstring enforces.
+                    // that getpositionfromstring enforces.
                     for (int i = rowslst.Count - 1; i >= 0; i--)
                     {
                         rng = ws.Rows[rowslst[i]];
@@ -365,7 +365,7 @@ namespace 兴东档案工具
         {
 
             label_jindudc.Text = "0/0";
-            List<int> columnslst = getpostionfromstring(textBox_deletecolumns.Text.Trim());
+            List<int> columnslst = getpositionfromstring(textBox_deletecolumns.Text.Trim());
             if (columnslst.Count == 0)
             {
                 MessageBox.Show("地址填写错误，请重新填写", "错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -454,7 +454,7 @@ namespace 兴东档案工具
                     // One insert happens per pass at the chosen row. Position 2 with count 3
                     // leaves rows 2 to 4 blank, and the former row 2 ends up at row 5.
                     rng = ws.Rows[(int)numericUpDown_insertrowpos.Value];
-                    for (int i = 0; i < numericUpDown_insertrowpcount.Value; i++)
+                    for (int i = 0; i < numericUpDown_insertrowcount.Value; i++)
                     {
                         rng.Rows.Insert(Excel.XlInsertShiftDirection.xlShiftDown, Excel.XlInsertFormatOrigin.xlFormatFromRightOrBelow);
                     }
@@ -502,8 +502,8 @@ namespace 兴东档案工具
 
                     // Same as row insertion. Position 3 with count 2 leaves columns 3 and 4 blank,
                     // and the former column 3 ends up at column 5.
-                    rng = ws.Columns[(int)numericUpDown_insertrcolumnpos.Value];
-                    for (int i = 0; i < numericUpDown_insertrcolumncount.Value; i++)
+                    rng = ws.Columns[(int)numericUpDown_insertcolumnpos.Value];
+                    for (int i = 0; i < numericUpDown_insertcolumncount.Value; i++)
                     {
                         rng.Columns.Insert(Excel.XlInsertShiftDirection.xlShiftToRight, Excel.XlInsertFormatOrigin.xlFormatFromRightOrBelow);
                     }

@@ -61,7 +61,7 @@ namespace 兴东档案工具.Tests
                 Host.Field<TextBox>(form, "textBox_deleterows").Text = "4,6";
                 host.Press(form, "button_deleterows");
                 Host.Field<NumericUpDown>(form, "numericUpDown_insertrowpos").Value = 4;
-                Host.Field<NumericUpDown>(form, "numericUpDown_insertrowpcount").Value = 2;
+                Host.Field<NumericUpDown>(form, "numericUpDown_insertrowcount").Value = 2;
                 host.Press(form, "button_insertrows");
                 Host.Field<TextBox>(form, "textBox_deletecolumns").Text = "8,9,10";
                 host.Press(form, "button_deletecolumns");
