@@ -46,8 +46,8 @@ namespace 兴东档案工具
             this.flowLayoutPanel8 = new System.Windows.Forms.FlowLayoutPanel();
             this.label1 = new System.Windows.Forms.Label();
             this.flowLayoutPanel18 = new System.Windows.Forms.FlowLayoutPanel();
-            this.button_editedatastart = new System.Windows.Forms.Button();
-            this.button_editesdateend = new System.Windows.Forms.Button();
+            this.button_editdatestart = new System.Windows.Forms.Button();
+            this.button_editdatestop = new System.Windows.Forms.Button();
             this.label6 = new System.Windows.Forms.Label();
             this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
             this.flowLayoutPanel10 = new System.Windows.Forms.FlowLayoutPanel();
@@ -405,33 +405,33 @@ namespace 兴东档案工具
             // flowLayoutPanel18
             // 
             this.flowLayoutPanel18.AutoSize = true;
-            this.flowLayoutPanel18.Controls.Add(this.button_editedatastart);
-            this.flowLayoutPanel18.Controls.Add(this.button_editesdateend);
+            this.flowLayoutPanel18.Controls.Add(this.button_editdatestart);
+            this.flowLayoutPanel18.Controls.Add(this.button_editdatestop);
             this.flowLayoutPanel18.Controls.Add(this.label6);
             this.flowLayoutPanel18.Location = new System.Drawing.Point(3, 45);
             this.flowLayoutPanel18.Name = "flowLayoutPanel18";
             this.flowLayoutPanel18.Size = new System.Drawing.Size(247, 36);
             this.flowLayoutPanel18.TabIndex = 12;
             // 
-            // button_editedatastart
+            // button_editdatestart
             // 
-            this.button_editedatastart.Location = new System.Drawing.Point(3, 3);
-            this.button_editedatastart.Name = "button_editedatastart";
-            this.button_editedatastart.Size = new System.Drawing.Size(90, 30);
-            this.button_editedatastart.TabIndex = 4;
-            this.button_editedatastart.Text = "规整日期格式";
-            this.button_editedatastart.UseVisualStyleBackColor = true;
-            this.button_editedatastart.Click += new System.EventHandler(this.button_editedatastart_Click);
+            this.button_editdatestart.Location = new System.Drawing.Point(3, 3);
+            this.button_editdatestart.Name = "button_editdatestart";
+            this.button_editdatestart.Size = new System.Drawing.Size(90, 30);
+            this.button_editdatestart.TabIndex = 4;
+            this.button_editdatestart.Text = "规整日期格式";
+            this.button_editdatestart.UseVisualStyleBackColor = true;
+            this.button_editdatestart.Click += new System.EventHandler(this.button_editdatestart_Click);
             // 
-            // button_editesdateend
+            // button_editdatestop
             // 
-            this.button_editesdateend.Location = new System.Drawing.Point(99, 3);
-            this.button_editesdateend.Name = "button_editesdateend";
-            this.button_editesdateend.Size = new System.Drawing.Size(56, 30);
-            this.button_editesdateend.TabIndex = 4;
-            this.button_editesdateend.Text = "停止";
-            this.button_editesdateend.UseVisualStyleBackColor = true;
-            this.button_editesdateend.Click += new System.EventHandler(this.button_stop_Click);
+            this.button_editdatestop.Location = new System.Drawing.Point(99, 3);
+            this.button_editdatestop.Name = "button_editdatestop";
+            this.button_editdatestop.Size = new System.Drawing.Size(56, 30);
+            this.button_editdatestop.TabIndex = 4;
+            this.button_editdatestop.Text = "停止";
+            this.button_editdatestop.UseVisualStyleBackColor = true;
+            this.button_editdatestop.Click += new System.EventHandler(this.button_stop_Click);
             // 
             // label6
             // 
@@ -795,8 +795,8 @@ namespace 兴东档案工具
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.ComboBox comboBox_date;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel18;
-        private System.Windows.Forms.Button button_editedatastart;
-        private System.Windows.Forms.Button button_editesdateend;
+        private System.Windows.Forms.Button button_editdatestart;
+        private System.Windows.Forms.Button button_editdatestop;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel19;

@@ -195,33 +195,33 @@ namespace 兴东档案工具
                     MessageBox.Show("单元格地址错误\n", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                bool findimg = false;
+                bool ismatch = false;
                 try
                 {
                     switch (tiaojianyunsuanfu)
                     {
                         case "包含":
-                            findimg = Convert.ToString(cell.Value).Contains(tiaojian);
+                            ismatch = Convert.ToString(cell.Value).Contains(tiaojian);
                             break;
                         case "开始":
-                            findimg = Convert.ToString(cell.Value).StartsWith(tiaojian);
+                            ismatch = Convert.ToString(cell.Value).StartsWith(tiaojian);
                             break;
                         case "结尾":
-                            findimg = Convert.ToString(cell.Value).EndsWith(tiaojian);
+                            ismatch = Convert.ToString(cell.Value).EndsWith(tiaojian);
                             break;
                         case "等于":
-                            findimg = Convert.ToString(cell.Value) == tiaojian;
+                            ismatch = Convert.ToString(cell.Value) == tiaojian;
                             break;
                         case "大于":
                             // A value that will not convert to a number throws. That sheet is then
                             // skipped, not matched.
-                            findimg = Convert.ToDouble(cell.Value) > Convert.ToDouble(tiaojian);
+                            ismatch = Convert.ToDouble(cell.Value) > Convert.ToDouble(tiaojian);
                             break;
                         case "小于":
-                            findimg = Convert.ToDouble(cell.Value) < Convert.ToDouble(tiaojian);
+                            ismatch = Convert.ToDouble(cell.Value) < Convert.ToDouble(tiaojian);
                             break;
                         case "不等于":
-                            findimg = Convert.ToString(cell.Value) != tiaojian;
+                            ismatch = Convert.ToString(cell.Value) != tiaojian;
                             break;
                     }
                 }
@@ -230,7 +230,7 @@ namespace 兴东档案工具
                     jiancha += sheet.Name + "\n";
                     continue;
                 }
-                if (findimg)
+                if (ismatch)
                 {
 
                     // A sheet name sits in only one list, so only the list that holds it gets the
@@ -247,7 +247,7 @@ namespace 兴东档案工具
             calculate_starttest(true);
         }
 
-        private void button_editedatastart_Click(object sender, EventArgs e)
+        private void button_editdatestart_Click(object sender, EventArgs e)
         {
             calculate_starttest(false);
         }
@@ -292,11 +292,11 @@ namespace 兴东档案工具
                     }
                 }
 
-                // shijianmax holds the earliest date seen and shijianmin the latest, despite the
-                // names. Each starts at the opposite extreme so the first parsed date replaces
-                // both. If both are still at these values at the end, no date was folded in.
-                DateTime shijianmax = DateTime.MaxValue;
-                DateTime shijianmin = DateTime.MinValue;
+                // shijianmin holds the earliest date seen and shijianmax the latest. Each starts at
+                // the opposite extreme so the first parsed date replaces both. If both are still at
+                // these values at the end, no date was folded in.
+                DateTime shijianmin = DateTime.MaxValue;
+                DateTime shijianmax = DateTime.MinValue;
                 //第四行开始直到目录结束
 
                 for (int i = 4; i < sheet.Rows.CountLarge; i++)
@@ -444,10 +444,10 @@ namespace 兴东档案工具
 
                             // Both ends are folded in, so a range reaching past the other rows
                             // widens the overall span.
-                            if (startdata < shijianmax) shijianmax = startdata;
-                            if (startdata > shijianmin) shijianmin = startdata;
-                            if (enddata < shijianmax) shijianmax = enddata;
-                            if (enddata > shijianmin) shijianmin = enddata;
+                            if (startdata < shijianmin) shijianmin = startdata;
+                            if (startdata > shijianmax) shijianmax = startdata;
+                            if (enddata < shijianmin) shijianmin = enddata;
+                            if (enddata > shijianmax) shijianmax = enddata;
 
 
 
@@ -513,7 +513,7 @@ namespace 兴东档案工具
                 {
                     // This is true only when no row contributed a date, since both trackers are
                     // still at their starting extremes.
-                    if ((shijianmin < shijianmax || shijianmax == DateTime.MaxValue) || shijianmin == DateTime.MinValue)
+                    if ((shijianmax < shijianmin || shijianmin == DateTime.MaxValue) || shijianmax == DateTime.MinValue)
                     {
                         jiancha += sheet.Name + ":值错误,计算错误\n";
 
@@ -525,19 +525,19 @@ namespace 兴东档案工具
                         switch (dateformat)
                         {
                             case "20230101":
-                                // shijianmax is the earliest date, so it is written first as the
+                                // shijianmin is the earliest date, so it is written first as the
                                 // start.
-                                outputvalue = shijianmax.ToString("yyyyMMdd") + "+" + shijianmin.ToString("yyyyMMdd");
+                                outputvalue = shijianmin.ToString("yyyyMMdd") + "+" + shijianmax.ToString("yyyyMMdd");
                                 break;
                             case "2023.01.01":
-                                outputvalue = shijianmax.ToString("yyyy.MM.dd") + "+" + shijianmin.ToString("yyyy.MM.dd");
+                                outputvalue = shijianmin.ToString("yyyy.MM.dd") + "+" + shijianmax.ToString("yyyy.MM.dd");
                                 break;
                             case "2023年01月01日":
-                                outputvalue = shijianmax.ToString("yyyy年MM月dd日") + "+" + shijianmin.ToString("yyyy年MM月dd日");
+                                outputvalue = shijianmin.ToString("yyyy年MM月dd日") + "+" + shijianmax.ToString("yyyy年MM月dd日");
                                 break;
                         }
 
-                        if (shijianmin == shijianmax && checkBox1.Checked)
+                        if (shijianmax == shijianmin && checkBox1.Checked)
                         {
                             outputvalue = outputvalue.Substring(0, (outputvalue.Length - 1) / 2);
                         }

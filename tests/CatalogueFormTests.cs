@@ -35,7 +35,7 @@ namespace 兴东档案工具.Tests
                 Assert.Contains("卷内目录2:值错误5行。内容:2023/13/45", Assert.Single(host.Messages));
                 Assert.Equal("2/2", Host.Field<Label>(form, "label_jindu").Text);
 
-                host.Press(form, "button_editedatastart");
+                host.Press(form, "button_editdatestart");
                 Excel.Worksheet first = Sheet(host, "卷内目录1");
                 Assert.Equal("2023年01月05日", first.Range["E4"].Value);
                 Assert.Equal("2023年03月10日", first.Range["E5"].Value);
