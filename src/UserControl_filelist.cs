@@ -199,7 +199,7 @@ namespace 兴东档案工具
         /// Each of these three handlers leaves exactly one grid visible, and the other handlers
         /// depend on that.
         /// </summary>
-        private void btn_anothertgrid_Click(object sender, EventArgs e)
+        private void btn_other_Click(object sender, EventArgs e)
         {
             dataGridView_other.Visible = true;
             dataGridView_datac.Visible = false;
@@ -510,7 +510,7 @@ namespace 兴东档案工具
             this.btn_other.TabIndex = 2;
             this.btn_other.Text = "其他文件表";
             this.btn_other.UseVisualStyleBackColor = true;
-            this.btn_other.Click += new EventHandler(this.btn_anothertgrid_Click);
+            this.btn_other.Click += new EventHandler(this.btn_other_Click);
             // 
             // btn_datac
             // 
