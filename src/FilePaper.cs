@@ -142,7 +142,6 @@ namespace 兴东档案工具
             Dictionary<string, int> sub = new Dictionary<string, int>();
 
             JiebaNet.Segmenter.JiebaSegmenter seg = new JiebaNet.Segmenter.JiebaSegmenter();
-            List<string> str = new List<string>();
             // Nothing happens when the workbook has no sheet named "数据表".
             Worksheet table = Tool.GetPageByName("数据表");
             if (table == null) return;
@@ -156,9 +155,9 @@ namespace 兴东档案工具
                 // Index 7 of the 1-based array is column H, because the range starts at column B.
                 // An empty H cell gives "", which has no words.
                 string txt = Convert.ToString(arry[rc, 7]);
-                // Each key joins columns B to F and the quoted word with commas. Line 171 splits
-                // the key on commas again, so a cell that holds a comma spreads over more output
-                // columns.
+                // Each key joins columns B to F and the quoted word with commas. The output loop
+                // splits the key on commas again, so a cell that holds a comma spreads over more
+                // output columns.
                 string others = arry[rc, 1] + "," + arry[rc, 2] + "," + arry[rc, 3] + "," + arry[rc, 4] + "," + arry[rc, 5];
                 string[] strs = seg.Cut(txt).ToArray();
                 foreach (string st in strs)
